@@ -183,13 +183,13 @@ namespace cyvilio
    string [] oPortNames = SerialPort.GetPortNames();
     
    ComPortList.Items.Clear();
-   if (oPortNames.Length == 0) 
+   // Ports with no registry entry are not listed, so the error entry also stands when none matched.
+   values = BuildPortNameHash(oPortNames);
+   if (values.Count == 0) 
    {
     ComPortList.Items.Add("ERROR: No COM ports exist");
     return;
    }
-   
-   values = BuildPortNameHash(oPortNames);
    
    foreach (string value in values.Keys)
      ComPortList.Items.Add(values[value] + ": " + value);
@@ -245,6 +245,10 @@ namespace cyvilio
    }
    catch
    {
+   }
+   finally
+   {
+    if (oKey != null) oKey.Close();
    }
   }
   #endregion
@@ -468,8 +472,8 @@ namespace cyvilio
 
    try
    {
-    // ReadCom calls this from the serial port's event thread, so every control access is
-    // marshalled to the UI thread through Invoke.
+    // Every control access goes through Invoke. ReadCom posts its call to the UI thread with
+    // BeginInvoke, so the serial port's event thread, which Close waits for, never waits here.
     outAsc.Invoke(
       new MethodInvoker(
        delegate
@@ -560,7 +564,7 @@ namespace cyvilio
   private void ReadCom(object sender, EventArgs e)
   {
    string rx = termSerial.ReadExisting();
-   TermPrint(LogDataIn, rx, true);
+   BeginInvoke(new MethodInvoker(delegate { TermPrint(LogDataIn, rx, true); }));
   }
   #endregion
 
@@ -653,9 +657,9 @@ namespace cyvilio
    sTemp = sTemp.Replace("0A 0D ", "Y");
    sTemp = sTemp.Replace("0A 0D" , "Y");
    sTemp = sTemp.Replace("0A ", "0A\n");
-   sTemp = sTemp.Replace("0A" , "0A\n");
+   if (sTemp.EndsWith("0A")) sTemp = sTemp + "\n";
    sTemp = sTemp.Replace("0D " , "0D\n");
-   sTemp = sTemp.Replace("0D" , "0D\n");
+   if (sTemp.EndsWith("0D")) sTemp = sTemp + "\n";
    sTemp = sTemp.Replace("Z" , "0D 0A\n");
    sTemp = sTemp.Replace("Y" , "0A 0D\n");
 
@@ -675,8 +679,11 @@ namespace cyvilio
   protected override void Dispose( bool disposing )
   {
    if( disposing )
+   {
     if(components != null)
      components.Dispose();
+    termSerial.Dispose();
+   }
    
    base.Dispose( disposing );
   }

@@ -157,6 +157,25 @@ namespace cyvilio.Tests
    Assert.Contains("Error. Port " + port + ": IO error", term.outAsc.Text);
    Assert.False(term.termSerial.IsOpen);
    Assert.True(term.termOpen.Visible);
+
+   // The port exists but no registry entry names it: the list offers the error entry, which Open
+   // reports.
+   string registry = Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH");
+   string entries = Path.Combine(registry, "LocalMachine/system/currentcontrolset/enum/bthenum");
+   ComboBox list = Find<ComboBox>("ComPortList");
+   Directory.Move(entries, Path.Combine(registry, "gone"));
+   try
+   {
+    typeof(ComboBox).GetMethod("OnDropDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+    typeof(ComboBox).GetMethod("OnDropDownClosed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+    Click("termOpen");
+   }
+   finally
+   {
+    Directory.Move(Path.Combine(registry, "gone"), entries);
+   }
+   Assert.Contains("Error. Port ERROR", term.outAsc.Text);
+   Assert.True(term.termOpen.Visible);
   }
 
   [Fact]
@@ -204,7 +223,12 @@ namespace cyvilio.Tests
 
    // Mono never raises DataReceived: raise the port's own event, which runs the control's handler.
    object args = Activator.CreateInstance(typeof(SerialDataReceivedEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { SerialData.Chars }, null);
-   typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SerialDataReceivedEventArgs) }, null).Invoke(term.termSerial, new object[] { args });
+   // It comes on the port's event thread, which Close waits for: the handler must not wait for
+   // the UI thread.
+   Thread events = new Thread(() => typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SerialDataReceivedEventArgs) }, null).Invoke(term.termSerial, new object[] { args }));
+   events.Start();
+   Assert.True(events.Join(3000));
+   Application.DoEvents();
    Assert.Contains("OK", term.outAsc.Text);
    Assert.Contains("4F 4B 0D 0A", term.outHex.Text);
   }
