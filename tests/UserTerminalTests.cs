@@ -46,6 +46,12 @@ namespace cyvilio.Tests
    Find<Button>(name).PerformClick();
   }
 
+  // Runs a ComboBox's own event method, as its drop-down does.
+  void Raise(ComboBox list, string method)
+  {
+   typeof(ComboBox).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+  }
+
   // Opens the device end and the port, with nothing left waiting at the device.
   void OpenWithDevice()
   {
@@ -92,7 +98,7 @@ namespace cyvilio.Tests
    Assert.Contains(entry, list.Items.Cast<string>());
 
    list.Items.Clear();
-   typeof(ComboBox).GetMethod("OnDropDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+   Raise(list, "OnDropDown");
    Assert.Contains(entry, list.Items.Cast<string>());
   }
 
@@ -162,17 +168,18 @@ namespace cyvilio.Tests
    // reports.
    string registry = Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH");
    string entries = Path.Combine(registry, "LocalMachine/system/currentcontrolset/enum/bthenum");
+   string gone = Path.Combine(registry, "gone");
    ComboBox list = Find<ComboBox>("ComPortList");
-   Directory.Move(entries, Path.Combine(registry, "gone"));
+   Directory.Move(entries, gone);
    try
    {
-    typeof(ComboBox).GetMethod("OnDropDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
-    typeof(ComboBox).GetMethod("OnDropDownClosed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+    Raise(list, "OnDropDown");
+    Raise(list, "OnDropDownClosed");
     Click("termOpen");
    }
    finally
    {
-    Directory.Move(Path.Combine(registry, "gone"), entries);
+    Directory.Move(gone, entries);
    }
    Assert.Contains("Error. Port ERROR", term.outAsc.Text);
    Assert.True(term.termOpen.Visible);
