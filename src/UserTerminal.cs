@@ -405,7 +405,7 @@ namespace cyvilio
     }
   }
 
- private void SendCmdButton_Enter(object sender, KeyPressEventArgs e)
+ private void CommandBox_KeyPress(object sender, KeyPressEventArgs e)
   {
    // Enter in the command box sends the command just like the Send button.
    if (e.KeyChar == '\r') SendCmdButton_Click(sender,e);
@@ -1134,7 +1134,7 @@ namespace cyvilio
    this.CommandBox.Name = "CommandBox";
    this.CommandBox.Size = new System.Drawing.Size(214, 21);
    this.CommandBox.TabIndex = 139;
-   this.CommandBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.SendCmdButton_Enter);
+   this.CommandBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CommandBox_KeyPress);
    // 
    // btn_AtBtAddr
    // 
