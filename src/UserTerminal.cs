@@ -179,12 +179,11 @@ namespace cyvilio
 
   private void FillInComportComboBox()
   {
-   Hashtable values = new Hashtable();
    string [] oPortNames = SerialPort.GetPortNames();
     
    ComPortList.Items.Clear();
    // Ports with no registry entry are not listed, so the error entry also stands when none matched.
-   values = BuildPortNameHash(oPortNames);
+   Hashtable values = BuildPortNameHash(oPortNames);
    if (values.Count == 0) 
    {
     ComPortList.Items.Add("ERROR: No COM ports exist");
@@ -234,7 +233,7 @@ namespace cyvilio
      if (!strFriendlyName.Contains(oPortNameValue.ToString())) strFriendlyName = String.Format("{0} ({1})", strFriendlyName, oPortNameValue);
      // The friendly name is the key and the port name is the value. FillInComportComboBox prints
      // them as "COM9: friendly name", which GetComPortFromComboBox relies on.
-     oTargetMap[(object)strFriendlyName] = (object)oPortNameValue.ToString();
+     oTargetMap[strFriendlyName] = oPortNameValue.ToString();
      return;
     }
     
@@ -399,9 +398,9 @@ namespace cyvilio
    catch (Exception ex)
     {
      if (ex.InnerException != null)
-      MessageBox.Show(this, ex.InnerException.Message.ToString(), "Error executing command");
+      MessageBox.Show(this, ex.InnerException.Message, "Error executing command");
      else
-      MessageBox.Show(this, ex.Message.ToString(), "Error executing command");
+      MessageBox.Show(this, ex.Message, "Error executing command");
     }
   }
 
@@ -467,9 +466,6 @@ namespace cyvilio
  // Two channels - Asc + Hex : Print/log incoming (Rx) or outgoing (Tx) strings.
  private void TermPrint(Color color, string str, bool isAsc)
   {
-   string strAsc = "";
-   string strHex = "";
-
    try
    {
     // Every control access goes through Invoke. ReadCom posts its call to the UI thread with
@@ -478,7 +474,7 @@ namespace cyvilio
       new MethodInvoker(
        delegate
        {
-        strAsc = isAsc ? str : str.ToUpper().Replace("0X" ,"").Replace("X","");
+        string strAsc = isAsc ? str : str.ToUpper().Replace("0X" ,"").Replace("X","");
         outAsc.SelectionStart = outAsc.Text.Length;
         outAsc.SelectionColor = color;
         outAsc.AppendText(strAsc);
@@ -494,7 +490,7 @@ namespace cyvilio
       new MethodInvoker(
        delegate
        {
-        strHex = isAsc ? FormatAscToHex(str) : str.ToUpper().Replace("0X" ,"").Replace("X","");
+        string strHex = isAsc ? FormatAscToHex(str) : str.ToUpper().Replace("0X" ,"").Replace("X","");
         outHex.SelectionStart = outHex.Text.Length;
         outHex.SelectionColor = color;
         outHex.AppendText(strHex);
@@ -535,13 +531,13 @@ namespace cyvilio
       termSerial.Write(s);   // Assume ASCII
      else
       {
-       byte[] bytes = new byte[1+s.Length];
+       byte[] bytes;
        // Upper-casing and then stripping "0X" and "X" accepts both "0x55 0x44" and "55 44", and
        // both become "55 44". This runs after TermPrint, so the display shows the input before
        // this stripping.
        s = s.ToUpper().Replace("0X" ,"").Replace("X","");
-       // ValidHexString replaces the buffer allocated above. Parsing is all or nothing: on any bad
-       // token nothing is written to the port.
+       // ValidHexString fills the buffer. Parsing is all or nothing: on any bad token nothing is
+       // written to the port.
        if (ValidHexString(s, out bytes))
         termSerial.Write(bytes, 0,bytes.Length);
        else
